@@ -30,6 +30,7 @@ namespace BrataNia
         public static int[] TK_array = new int[9];
 
         int TK_selet = 0;
+        FrmUART uart = new FrmUART();
         int chanleNum = 6;
         int num = 5;
         float X, Y; //定义当前窗体的宽度和高度；
@@ -978,7 +979,7 @@ namespace BrataNia
         private void tbUARTConfig_Click(object sender, EventArgs e)
         {
             FrmUART uart = new FrmUART();
-            uart.ShowDialog();
+            if (uart.ShowDialog() == DialogResult.OK) Port_Pram_Read();
         }
         #endregion
         #endregion
@@ -1097,6 +1098,7 @@ namespace BrataNia
 
         private void FrmMian_Resize(object sender, EventArgs e)
         {
+            if (X == 0) return;                 //Load之前没有可缩放的尺寸
             float newx = (this.Width) / X;    //窗体变化后的尺寸/窗体原始尺寸
             float newy = this.Height / Y;     //获取窗体的高度
             setControls(newx, newy, this);    //新控件按照原始控件的比例大小设置，
