@@ -12,7 +12,7 @@ a touch bump that comes and goes, the filter a running average of the last sampl
 
     python3 stubs/tkboard.py [channels] [--port /dev/ttyUSB0]      (as root, to write /dev)
 """
-import argparse, math, os, pty, random, time, tty
+import argparse, math, os, pty, random, signal, sys, time, tty
 from collections import deque
 
 parser = argparse.ArgumentParser(description=__doc__.splitlines()[0])
@@ -55,6 +55,7 @@ def answer(cmd):
     return None
 
 
+signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
 master, slave = pty.openpty()
 tty.setraw(slave)
 if os.path.lexists(args.port):
