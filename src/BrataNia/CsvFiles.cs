@@ -70,7 +70,7 @@ namespace BrataNia
 						strCell = rowStr.Substring(0, breakPt);
 						if (breakPt + 2 < rowStr.Length)
 							rowStr = rowStr.Substring(breakPt + 2).Trim();
-						else rowStr = "";
+						else rowStr = rowStr.EndsWith(",") ? " " : "";	//行尾的逗号后还有一个空单元格
 					}
 					else
 					{
@@ -86,7 +86,7 @@ namespace BrataNia
 						strCell = rowStr.Substring(0, breakPt);
 						if (breakPt + 1 < rowStr.Length)
 							rowStr = rowStr.Substring(breakPt + 1).Trim();
-						else rowStr = "";
+						else rowStr = " ";	//行尾的逗号后还有一个空单元格
 					}
 					else
 					{

@@ -994,6 +994,7 @@ namespace BrataNia
         private void cmbTKChanle_SelectedIndexChanged(object sender, EventArgs e)
         {
             TK_selet = cmbTKChanle.SelectedIndex;
+            if (TK_selet < 0) { TK_selet = 0; return; }     //清空通道列表时没有选中项，回到TK0
 
             dataQueue.Clear();
             dataQueue2.Clear();
