@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.Office.Interop.Excel (Excel, a host program; its interop package is not
-// served here). It holds only the members that FrmMain.save_excel calls, so that Form1.cs compiles;
+// served here). It holds only the members that FrmMain.save_excel calls, so that FrmMain.cs compiles;
 // nothing in the program calls save_excel, and Excel itself cannot be started here.
 using System;
 

@@ -2,7 +2,7 @@
 """Stand-in for the AT32F413 HMI4.0 touch-key board (a device, not here).
 
 Serves a pseudo-terminal as a serial port under a name that Mono's SerialPort.GetPortNames()
-lists (a symlink, /dev/ttyUSB0 by default) and answers the board's protocol as Form1.cs reads it:
+lists (a symlink, /dev/ttyUSB0 by default) and answers the board's protocol as FrmMain.cs reads it:
 the host sends 'i', cmd, 0x00, cmd; the board answers 'i', cmd, len, data, checksum, where
 checksum = (cmd + len + every data byte) mod 256.
   0x81: len 1, the channel count N.

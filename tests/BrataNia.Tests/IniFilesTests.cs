@@ -8,7 +8,7 @@ namespace BrataNia.Tests
         [Fact]
         public void Writes_read_back_and_keep_the_rest_of_the_file()
         {
-            IniFiles ini = new IniFiles(Dir + "\\new.ini");     //a '\' as Form1.cs writes it
+            IniFiles ini = new IniFiles(Dir + "\\new.ini");     //a '\' as FrmMain.cs writes it
             Assert.Equal("", ini.IniReadValue("PORT", "PortName"));
 
             ini.IniWriteValue("PORT", "PortName", "COM3");
