@@ -7,7 +7,7 @@ namespace BrataNia
 {
 	class CsvFiles
 	{
-		static char quotechar = ',';
+		static char delimiter = ',';
 		public static void WriteCSV(String filePathName, List<string[]> rows, bool append)
 		{
 			StreamWriter sw = new StreamWriter(filePathName, append, Encoding.Default);
@@ -25,7 +25,7 @@ namespace BrataNia
 					}
 					sb.Append(s);
 					if (i != SplitRow.Length - 1)
-						sb.Append(quotechar);
+						sb.Append(delimiter);
 				}
 				sw.WriteLine(sb.ToString());
 			}

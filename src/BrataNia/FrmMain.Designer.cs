@@ -63,7 +63,7 @@ namespace BrataNia
             this.Diff_ck = new System.Windows.Forms.CheckBox();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.cmbTKChanle = new System.Windows.Forms.ComboBox();
+            this.cmbTKChannel = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
             this.Basic_ck = new System.Windows.Forms.CheckBox();
             this.num_y_min = new System.Windows.Forms.NumericUpDown();
@@ -411,7 +411,7 @@ namespace BrataNia
             this.groupBox1.Controls.Add(this.Diff_ck);
             this.groupBox1.Controls.Add(this.label7);
             this.groupBox1.Controls.Add(this.label8);
-            this.groupBox1.Controls.Add(this.cmbTKChanle);
+            this.groupBox1.Controls.Add(this.cmbTKChannel);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.Basic_ck);
             this.groupBox1.Controls.Add(this.num_y_min);
@@ -545,20 +545,20 @@ namespace BrataNia
             this.label8.TabIndex = 35;
             this.label8.Text = "初始纵坐标：";
             // 
-            // cmbTKChanle
+            // cmbTKChannel
             // 
-            this.cmbTKChanle.FormattingEnabled = true;
-            this.cmbTKChanle.Items.AddRange(new object[] {
+            this.cmbTKChannel.FormattingEnabled = true;
+            this.cmbTKChannel.Items.AddRange(new object[] {
             "TK0",
             "TK1",
             "TK2",
             "TK3"});
-            this.cmbTKChanle.Location = new System.Drawing.Point(149, 18);
-            this.cmbTKChanle.Margin = new System.Windows.Forms.Padding(2);
-            this.cmbTKChanle.Name = "cmbTKChanle";
-            this.cmbTKChanle.Size = new System.Drawing.Size(57, 20);
-            this.cmbTKChanle.TabIndex = 26;
-            this.cmbTKChanle.Text = "TK0";
+            this.cmbTKChannel.Location = new System.Drawing.Point(149, 18);
+            this.cmbTKChannel.Margin = new System.Windows.Forms.Padding(2);
+            this.cmbTKChannel.Name = "cmbTKChannel";
+            this.cmbTKChannel.Size = new System.Drawing.Size(57, 20);
+            this.cmbTKChannel.TabIndex = 26;
+            this.cmbTKChannel.Text = "TK0";
             // 
             // label2
             // 
@@ -825,8 +825,8 @@ namespace BrataNia
             this.Name = "FrmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RalviMex TK Debugger";
-            this.Load += new System.EventHandler(this.FrmMian_Load);
-            this.Resize += new System.EventHandler(this.FrmMian_Resize);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
+            this.Resize += new System.EventHandler(this.FrmMain_Resize);
             this.tabControl1.ResumeLayout(false);
             this.TKDchar.ResumeLayout(false);
             this.TKDchar.PerformLayout();
@@ -885,7 +885,7 @@ namespace BrataNia
         private System.Windows.Forms.CheckBox Diff_ck;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.ComboBox cmbTKChanle;
+        private System.Windows.Forms.ComboBox cmbTKChannel;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox Basic_ck;
         private System.Windows.Forms.NumericUpDown num_y_min;

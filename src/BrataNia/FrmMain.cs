@@ -29,9 +29,9 @@ namespace BrataNia
 
         public static int[] TK_array = new int[9];
 
-        int TK_selet = 0;
+        int TK_select = 0;
         FrmUART uart = new FrmUART();
-        int chanleNum = 6;
+        int channelNum = 6;
         int num = 5;
         float X, Y; //定义当前窗体的宽度和高度；
 
@@ -57,7 +57,7 @@ namespace BrataNia
             tabControl1.SelectedIndex = 0;                      //打开软件显示调试页面
             TKCfg.Parent = null;                               //触控配置页面
             Chart_Array_Read();
-            Port_Pram_Read();
+            Port_Param_Read();
 
             cmb_chart_num.SelectedIndex = 0;
         }
@@ -126,8 +126,8 @@ namespace BrataNia
                         else
                         {
                             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
-                            bool bl_cs_chek = read_cs_check(ReadBuffer);
-                            if (bl_cs_chek)     //如果校验不对则提示数据错误，关闭串口
+                            bool bl_cs_check = read_cs_check(ReadBuffer);
+                            if (bl_cs_check)     //如果校验不对则提示数据错误，关闭串口
                             {
                                 MessageBox.Show("数据校验失败!", "警告", MessageBoxButtons.OK);
                                 uart.serialPort1.Close();
@@ -135,14 +135,14 @@ namespace BrataNia
                             else                //如果校验对则设置串口状态为开启状态
                             {
                                 tblabCHCount.Text = "有效通道：" + ReadBuffer[3];
-                                chanleNum = ReadBuffer[3];
+                                channelNum = ReadBuffer[3];
 
                                 str_tk = null;
                                 str_tk += "NUM:   ";
-                                cmbTKChanle.Items.Clear();
-                                for (int k = 0; k < chanleNum; k++)
+                                cmbTKChannel.Items.Clear();
+                                for (int k = 0; k < channelNum; k++)
                                 {
-                                    cmbTKChanle.Items.Add("TK" + k.ToString());
+                                    cmbTKChannel.Items.Add("TK" + k.ToString());
                                     str_tk += "TK" + k.ToString() + ":                       ";
                                     if (k / 2 > 0)
                                     {
@@ -153,7 +153,7 @@ namespace BrataNia
 
                                 for (int k = 0; k < flowLayoutPanel2.Controls.Count; k++)
                                 {
-                                    ((UserCon_Chart)flowLayoutPanel2.Controls[k]).chanleNum_change(chanleNum);
+                                    ((UserCon_Chart)flowLayoutPanel2.Controls[k]).channelNum_change(channelNum);
                                 }
 
                                 tbUARTOpenClose.Text = "关闭串口";
@@ -196,21 +196,21 @@ namespace BrataNia
         private bool read_cs_check(byte[] data)
         {
             int len_data = data[2];
-            byte data_cs_chek = 0x00;
+            byte data_cs_check = 0x00;
 
             if (data[0] != 'i')
             {
                 return true;
             }
 
-            data_cs_chek += (byte)(data[1] + data[2]);
+            data_cs_check += (byte)(data[1] + data[2]);
 
             for (int i = 0; i < len_data; i++)
             {
-                data_cs_chek += data[i + 3];
+                data_cs_check += data[i + 3];
             }
 
-            if (data_cs_chek != data[len_data + 3])
+            if (data_cs_check != data[len_data + 3])
             {
                 return true;
             }
@@ -259,7 +259,7 @@ namespace BrataNia
 
                     nlen = 0;
                     string str = "NUM:\t";
-                    for (int k = 0; k < chanleNum; k++)
+                    for (int k = 0; k < channelNum; k++)
                     {
                         str += "TK" + k.ToString() + ":  \t     \t     \t     \t";
                     }
@@ -308,9 +308,9 @@ namespace BrataNia
             }
 
             int TK_sample = 0, TK_filter = 0, TK_sbase_line = 0, TK_sdiff = 0;
-            int nDataLen = 3 + chanleNum * 2;
-            bool bl_ch_cs_chek = true;
-            int[,] TK_num_data = new int[4, chanleNum];
+            int nDataLen = 3 + channelNum * 2;
+            bool bl_ch_cs_check = true;
+            int[,] TK_num_data = new int[4, channelNum];
 
             if (arrList1.Count > 65535)
             {
@@ -361,8 +361,8 @@ namespace BrataNia
 
             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
 
-            bl_ch_cs_chek = read_cs_check(ReadBuffer);
-            if (bl_ch_cs_chek == true)
+            bl_ch_cs_check = read_cs_check(ReadBuffer);
+            if (bl_ch_cs_check == true)
             {
                 timer1.Stop();
                 tbStartPause.Text = "继续";
@@ -373,10 +373,10 @@ namespace BrataNia
                 return;
             }
 
-            int d1 = ReadBuffer[3 + TK_selet * 2] << 8;
-            TK_sample = d1 + (int)(ReadBuffer[4 + TK_selet * 2]);
+            int d1 = ReadBuffer[3 + TK_select * 2] << 8;
+            TK_sample = d1 + (int)(ReadBuffer[4 + TK_select * 2]);
 
-            for (int n = 0; n < chanleNum; n++)
+            for (int n = 0; n < channelNum; n++)
             {
                 TK_num_data[0, n] = (ReadBuffer[3 + n * 2] << 8) + (int)(ReadBuffer[4 + n * 2]);
             }
@@ -425,8 +425,8 @@ namespace BrataNia
 
             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
 
-            bl_ch_cs_chek = read_cs_check(ReadBuffer);
-            if (bl_ch_cs_chek == true)
+            bl_ch_cs_check = read_cs_check(ReadBuffer);
+            if (bl_ch_cs_check == true)
             {
                 timer1.Stop();
                 tbStartPause.Text = "继续";
@@ -437,10 +437,10 @@ namespace BrataNia
                 return;
             }
 
-            int d2 = ReadBuffer[3 + TK_selet * 2] << 8;
-            TK_filter = d2 + (int)(ReadBuffer[4 + TK_selet * 2]);
+            int d2 = ReadBuffer[3 + TK_select * 2] << 8;
+            TK_filter = d2 + (int)(ReadBuffer[4 + TK_select * 2]);
 
-            for (int n = 0; n < chanleNum; n++)
+            for (int n = 0; n < channelNum; n++)
             {
                 TK_num_data[1, n] = (ReadBuffer[3 + n * 2] << 8) + (int)(ReadBuffer[4 + n * 2]);
             }
@@ -489,8 +489,8 @@ namespace BrataNia
 
             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
 
-            bl_ch_cs_chek = read_cs_check(ReadBuffer);
-            if (bl_ch_cs_chek == true)
+            bl_ch_cs_check = read_cs_check(ReadBuffer);
+            if (bl_ch_cs_check == true)
             {
                 timer1.Stop();
                 tbStartPause.Text = "继续";
@@ -501,10 +501,10 @@ namespace BrataNia
                 return;
             }
 
-            int d3 = ReadBuffer[3 + TK_selet * 2] << 8;
-            TK_sbase_line = d3 + (int)(ReadBuffer[4 + TK_selet * 2]);
+            int d3 = ReadBuffer[3 + TK_select * 2] << 8;
+            TK_sbase_line = d3 + (int)(ReadBuffer[4 + TK_select * 2]);
 
-            for (int n = 0; n < chanleNum; n++)
+            for (int n = 0; n < channelNum; n++)
             {
                 TK_num_data[2, n] = (ReadBuffer[3 + n * 2] << 8) + (int)(ReadBuffer[4 + n * 2]);
                 TK_num_data[3, n] = TK_num_data[1, n] - TK_num_data[2, n];
@@ -516,7 +516,7 @@ namespace BrataNia
             }
 
             string data = null;
-            for (int i = 0; i < chanleNum; i++)
+            for (int i = 0; i < channelNum; i++)
             {
                 for (int j = 0; j < 4; j++)
                 {
@@ -605,13 +605,13 @@ namespace BrataNia
         private void save_csv(string file_name)
         {
             List<string[]> lst = new List<string[]>();
-            string[] values = new string[5 * chanleNum];
+            string[] values = new string[5 * channelNum];
 
             string str_temp = null;
 
-            for (int i = 0; i < chanleNum; i++)
+            for (int i = 0; i < channelNum; i++)
             {
-                str_temp = cmbTKChanle.Items[i].ToString();
+                str_temp = cmbTKChannel.Items[i].ToString();
 
                 values[5 * i + 0] = str_temp + "采样数据";
                 values[5 * i + 1] = str_temp + "滤波数据";
@@ -624,11 +624,11 @@ namespace BrataNia
 
             for (int k = 0; k < arrList1.Count; k++)
             {
-                values = new string[5 * chanleNum];
+                values = new string[5 * channelNum];
 
                 int[,] tmp_buff = arrList1[k] as int[,];
 
-                for (int i = 0; i < chanleNum; i++)
+                for (int i = 0; i < channelNum; i++)
                 {
                     for (int j = 0; j < tmp_buff.GetLength(0); j++)
                     {
@@ -663,15 +663,15 @@ namespace BrataNia
             }
 
             wBook = app.Workbooks.Add(Missing.Value);
-            for (int i = 0; i < chanleNum; i++)         //添加通道个数的表格
+            for (int i = 0; i < channelNum; i++)         //添加通道个数的表格
             {
                 wSheet = wBook.Sheets.Add(Missing.Value, Missing.Value, Missing.Value, Missing.Value);
             }
 
-            for (int i = 0; i < chanleNum; i++)
+            for (int i = 0; i < channelNum; i++)
             {
                 wSheet = (Microsoft.Office.Interop.Excel.Worksheet)wBook.Sheets[i + 1];
-                wSheet.Name = cmbTKChanle.Items[i].ToString();
+                wSheet.Name = cmbTKChannel.Items[i].ToString();
 
                 wSheet.Cells[1, Missing.Value][1] = "采样数据";
                 wSheet.Cells[2, Missing.Value][1] = "滤波数据";
@@ -729,23 +729,23 @@ namespace BrataNia
 
         }
         /*******************************************
-        * 函数名: Port_Pram_Read(void)
+        * 函数名: Port_Param_Read(void)
         * 功能:   读取串口设置参数 
         ******************************************/
-        private void Port_Pram_Read()
+        private void Port_Param_Read()
         {
             string CurDir = System.IO.Directory.GetCurrentDirectory() + "\\Config.ini";
 
             IniFiles ini = new IniFiles(CurDir);
             string port = ini.IniReadValue("PORT", "PortName");
-            string baund_rate = ini.IniReadValue("PORT", "BaudRate");
+            string baud_rate = ini.IniReadValue("PORT", "BaudRate");
             string data_bits = ini.IniReadValue("PORT", "DataBits");
             string parity = ini.IniReadValue("PORT", "Parity");
             string stop_bits = ini.IniReadValue("PORT", "StopBits");
 
             uart.serialPort1.PortName = port;
 
-            switch (int.Parse(baund_rate))
+            switch (int.Parse(baud_rate))
             {
                 case 0:
                     uart.serialPort1.BaudRate = 1200;
@@ -979,7 +979,7 @@ namespace BrataNia
         private void tbUARTConfig_Click(object sender, EventArgs e)
         {
             FrmUART uart = new FrmUART();
-            if (uart.ShowDialog() == DialogResult.OK) Port_Pram_Read();
+            if (uart.ShowDialog() == DialogResult.OK) Port_Param_Read();
         }
         #endregion
         #endregion
@@ -991,17 +991,17 @@ namespace BrataNia
         }
         #endregion
 
-        private void cmbTKChanle_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbTKChannel_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TK_selet = cmbTKChanle.SelectedIndex;
-            if (TK_selet < 0) { TK_selet = 0; return; }     //清空通道列表时没有选中项，回到TK0
+            TK_select = cmbTKChannel.SelectedIndex;
+            if (TK_select < 0) { TK_select = 0; return; }     //清空通道列表时没有选中项，回到TK0
 
             dataQueue.Clear();
             dataQueue2.Clear();
             dataQueue3.Clear();
             dataQueue4.Clear();
 
-            chart1.Titles[0].Text = cmbTKChanle.Items[TK_selet].ToString() + " 波形显示";
+            chart1.Titles[0].Text = cmbTKChannel.Items[TK_select].ToString() + " 波形显示";
             chart1.Series[0].Points.Clear();
             chart1.Series[1].Points.Clear();
             chart1.Series[2].Points.Clear();
@@ -1024,10 +1024,10 @@ namespace BrataNia
             string CurDir = System.IO.Directory.GetCurrentDirectory() + "\\Config.ini";
             IniFiles ini = new IniFiles(CurDir);
 
-            ini.IniWriteValue("TK", "TK_ITEM", TK_selet.ToString());
-            ini.IniWriteValue("TK" + TK_selet.ToString() + "_CONFIGURE", "Y_Max", num_y_max.Value.ToString());
-            ini.IniWriteValue("TK" + TK_selet.ToString() + "_CONFIGURE", "Y_Min", num_y_min.Value.ToString());
-            ini.IniWriteValue("TK" + TK_selet.ToString() + "_CONFIGURE", "Diff_Stand", num_diff_stand.Value.ToString());
+            ini.IniWriteValue("TK", "TK_ITEM", TK_select.ToString());
+            ini.IniWriteValue("TK" + TK_select.ToString() + "_CONFIGURE", "Y_Max", num_y_max.Value.ToString());
+            ini.IniWriteValue("TK" + TK_select.ToString() + "_CONFIGURE", "Y_Min", num_y_min.Value.ToString());
+            ini.IniWriteValue("TK" + TK_select.ToString() + "_CONFIGURE", "Diff_Stand", num_diff_stand.Value.ToString());
         }
 
         /*******************************************
@@ -1039,9 +1039,9 @@ namespace BrataNia
             string CurDir = System.IO.Directory.GetCurrentDirectory() + "\\Config.ini";
             IniFiles ini = new IniFiles(CurDir);
 
-            string Y_Max = ini.IniReadValue("TK" + TK_selet.ToString() + "_CONFIGURE", "Y_Max");
-            string Y_Min = ini.IniReadValue("TK" + TK_selet.ToString() + "_CONFIGURE", "Y_Min");
-            string Diff_Stand = ini.IniReadValue("TK" + TK_selet.ToString() + "_CONFIGURE", "Diff_Stand");
+            string Y_Max = ini.IniReadValue("TK" + TK_select.ToString() + "_CONFIGURE", "Y_Max");
+            string Y_Min = ini.IniReadValue("TK" + TK_select.ToString() + "_CONFIGURE", "Y_Min");
+            string Diff_Stand = ini.IniReadValue("TK" + TK_select.ToString() + "_CONFIGURE", "Diff_Stand");
 
             if (Y_Min != "")
             {
@@ -1076,7 +1076,7 @@ namespace BrataNia
         }
 
 
-        private void FrmMian_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             //以下是为了让窗体缩放时，其控件能自动跟着变化 
             X = this.Width;     //获取窗体的宽度
@@ -1097,7 +1097,7 @@ namespace BrataNia
             }
         }
 
-        private void FrmMian_Resize(object sender, EventArgs e)
+        private void FrmMain_Resize(object sender, EventArgs e)
         {
             if (X == 0) return;                 //Load之前没有可缩放的尺寸
             float newx = (this.Width) / X;    //窗体变化后的尺寸/窗体原始尺寸
@@ -1202,14 +1202,14 @@ namespace BrataNia
             flowLayoutPanel2.Controls.Clear();
             for (int i = 0; i < num_tmp; i++)
             {
-                UserCon_Chart chart_con = new UserCon_Chart(chanleNum, i, TK_array[i], num_tmp, flowLayoutPanel2.Width, flowLayoutPanel2.Height);
+                UserCon_Chart chart_con = new UserCon_Chart(channelNum, i, TK_array[i], num_tmp, flowLayoutPanel2.Width, flowLayoutPanel2.Height);
                 flowLayoutPanel2.Controls.Add(chart_con);
                 setTag(this);
             }
 
             for (int i = 0; i < flowLayoutPanel2.Controls.Count; i++)
             {
-                ((UserCon_Chart)flowLayoutPanel2.Controls[i]).chanleNum_change(chanleNum);
+                ((UserCon_Chart)flowLayoutPanel2.Controls[i]).channelNum_change(channelNum);
             }
         }
 

@@ -8,7 +8,7 @@ namespace BrataNia
     {
         private int index;      //图表序号
 
-        public UserCon_Chart(int chanleNum, int index, int TK_num, int num, int width, int height)
+        public UserCon_Chart(int channelNum, int index, int TK_num, int num, int width, int height)
         {
             InitializeComponent();
             this.index = index;
@@ -39,22 +39,22 @@ namespace BrataNia
                 this.Size = new System.Drawing.Size((width / 3) - 6, (height / 3) - 5);
             }
 
-            TK_list_fill(chanleNum, TK_num);
+            TK_list_fill(channelNum, TK_num);
         }
 
-        public void chanleNum_change(int chanleNum)
+        public void channelNum_change(int channelNum)
         {
-            TK_list_fill(chanleNum, cmbTK.SelectedIndex);
+            TK_list_fill(channelNum, cmbTK.SelectedIndex);
         }
 
-        private void TK_list_fill(int chanleNum, int TK_num)
+        private void TK_list_fill(int channelNum, int TK_num)
         {
             cmbTK.Items.Clear();
-            for (int k = 0; k < chanleNum; k++)
+            for (int k = 0; k < channelNum; k++)
             {
                 cmbTK.Items.Add("TK" + k.ToString());
             }
-            cmbTK.SelectedIndex = (TK_num >= 0 && TK_num < chanleNum) ? TK_num : 0;
+            cmbTK.SelectedIndex = (TK_num >= 0 && TK_num < channelNum) ? TK_num : 0;
         }
 
         public void data_change(int[,] TK_num_data)

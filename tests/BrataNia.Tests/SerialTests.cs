@@ -47,7 +47,7 @@ namespace BrataNia.Tests
             {
                 Assert.Equal("有效通道：7", Get<ToolStripLabel>(form, "tblabCHCount").Text);
                 Assert.Equal("关闭串口", Get<ToolStripButton>(form, "tbUARTOpenClose").Text);
-                Assert.Equal(N, Get<ComboBox>(form, "cmbTKChanle").Items.Count);
+                Assert.Equal(N, Get<ComboBox>(form, "cmbTKChannel").Items.Count);
                 Assert.All(Charts(form), c => Assert.Equal(N, Get<ComboBox>(c, "cmbTK").Items.Count));
 
                 Click(form, "tbUARTOpenClose_Click");
