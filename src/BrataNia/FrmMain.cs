@@ -126,8 +126,7 @@ namespace BrataNia
                         else
                         {
                             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
-                            bool bl_cs_check = read_cs_check(ReadBuffer);
-                            if (bl_cs_check)     //如果校验不对则提示数据错误，关闭串口
+                            if (read_cs_check(ReadBuffer))     //如果校验不对则提示数据错误，关闭串口
                             {
                                 MessageBox.Show("数据校验失败!", "警告", MessageBoxButtons.OK);
                                 uart.serialPort1.Close();
@@ -309,7 +308,6 @@ namespace BrataNia
 
             int TK_sample = 0, TK_filter = 0, TK_sbase_line = 0, TK_sdiff = 0;
             int nDataLen = 3 + channelNum * 2;
-            bool bl_ch_cs_check = true;
             int[,] TK_num_data = new int[4, channelNum];
 
             if (arrList1.Count > 65535)
@@ -361,8 +359,7 @@ namespace BrataNia
 
             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
 
-            bl_ch_cs_check = read_cs_check(ReadBuffer);
-            if (bl_ch_cs_check == true)
+            if (read_cs_check(ReadBuffer))
             {
                 timer1.Stop();
                 tbStartPause.Text = "继续";
@@ -373,12 +370,11 @@ namespace BrataNia
                 return;
             }
 
-            int d1 = ReadBuffer[3 + TK_select * 2] << 8;
-            TK_sample = d1 + (int)(ReadBuffer[4 + TK_select * 2]);
+            TK_sample = (ReadBuffer[3 + TK_select * 2] << 8) + ReadBuffer[4 + TK_select * 2];
 
             for (int n = 0; n < channelNum; n++)
             {
-                TK_num_data[0, n] = (ReadBuffer[3 + n * 2] << 8) + (int)(ReadBuffer[4 + n * 2]);
+                TK_num_data[0, n] = (ReadBuffer[3 + n * 2] << 8) + ReadBuffer[4 + n * 2];
             }
 
             //滤波值数据物包，发送读取命令
@@ -425,8 +421,7 @@ namespace BrataNia
 
             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
 
-            bl_ch_cs_check = read_cs_check(ReadBuffer);
-            if (bl_ch_cs_check == true)
+            if (read_cs_check(ReadBuffer))
             {
                 timer1.Stop();
                 tbStartPause.Text = "继续";
@@ -437,12 +432,11 @@ namespace BrataNia
                 return;
             }
 
-            int d2 = ReadBuffer[3 + TK_select * 2] << 8;
-            TK_filter = d2 + (int)(ReadBuffer[4 + TK_select * 2]);
+            TK_filter = (ReadBuffer[3 + TK_select * 2] << 8) + ReadBuffer[4 + TK_select * 2];
 
             for (int n = 0; n < channelNum; n++)
             {
-                TK_num_data[1, n] = (ReadBuffer[3 + n * 2] << 8) + (int)(ReadBuffer[4 + n * 2]);
+                TK_num_data[1, n] = (ReadBuffer[3 + n * 2] << 8) + ReadBuffer[4 + n * 2];
             }
 
             //基线值数据，发送读取命令
@@ -489,8 +483,7 @@ namespace BrataNia
 
             uart.serialPort1.Read(ReadBuffer, 0, uart.serialPort1.BytesToRead);
 
-            bl_ch_cs_check = read_cs_check(ReadBuffer);
-            if (bl_ch_cs_check == true)
+            if (read_cs_check(ReadBuffer))
             {
                 timer1.Stop();
                 tbStartPause.Text = "继续";
@@ -501,12 +494,11 @@ namespace BrataNia
                 return;
             }
 
-            int d3 = ReadBuffer[3 + TK_select * 2] << 8;
-            TK_sbase_line = d3 + (int)(ReadBuffer[4 + TK_select * 2]);
+            TK_sbase_line = (ReadBuffer[3 + TK_select * 2] << 8) + ReadBuffer[4 + TK_select * 2];
 
             for (int n = 0; n < channelNum; n++)
             {
-                TK_num_data[2, n] = (ReadBuffer[3 + n * 2] << 8) + (int)(ReadBuffer[4 + n * 2]);
+                TK_num_data[2, n] = (ReadBuffer[3 + n * 2] << 8) + ReadBuffer[4 + n * 2];
                 TK_num_data[3, n] = TK_num_data[1, n] - TK_num_data[2, n];
             }
 
@@ -566,7 +558,7 @@ namespace BrataNia
         ushort crc16_ccitt(byte[] data, uint length)
         {
             ushort crc = 0;
-            for (int i = 1; i < (long)length; i++)
+            for (int i = 1; i < length; i++)
             {
                 crc ^= data[i];
                 for (int j = 0; j < 8; j++)
@@ -721,7 +713,7 @@ namespace BrataNia
 
             IniFiles ini = new IniFiles(CurDir);
 
-            for (int i = 0; i < 9; i++)
+            for (int i = 0; i < TK_array.Length; i++)
             {
                 string TK_tmp = ini.IniReadValue("Chart_TK", "Chart" + i);
                 TK_array[i] = int.Parse(TK_tmp);
