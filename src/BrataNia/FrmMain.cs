@@ -19,7 +19,7 @@ namespace BrataNia
         private System.Timers.Timer timer2;
         private System.Timers.Timer timer3;
 
-        private static bool Timer2_Flag = true;
+        private static volatile bool Timer2_Flag = true;
 
         Queue<double> dataQueue = new Queue<double>(100);
         Queue<double> dataQueue2 = new Queue<double>(100);
@@ -979,7 +979,7 @@ namespace BrataNia
         #region timer_Elapsed(object sender, ElapsedEventArgs e)
         private void timer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            Timer2_Flag = false;
+            if (sender == timer2) Timer2_Flag = false;     //停止后迟到的旧定时器事件不算本次超时
         }
         #endregion
 

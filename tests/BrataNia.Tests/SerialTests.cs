@@ -63,7 +63,9 @@ namespace BrataNia.Tests
             {
                 Click(form, "btnStart_Click");
                 Click(form, "tbStartPause_Click");      //暂停: no tick of the timer's own
-                Click(form, "timer1_Tick");
+                System.Timers.Timer handshake = Get<System.Timers.Timer>(form, "timer2");
+                board.Answer = cmd => { System.Threading.Thread.Sleep(50); Call(form, "timer_Elapsed", handshake, null); return Answer(cmd); };     //an old timer fires late, mid-wait
+                Assert.Empty(Modal(() => Click(form, "timer1_Tick")));
 
                 string row = string.Concat(Enumerable.Range(0, N).Select(ch => $"\t{1000 + ch:D5}\t{3000 + 10 * ch:D5}\t{2000 + ch:D5}\t{1000 + 9 * ch:D5} "));
                 RichTextBox log = Get<RichTextBox>(form, "richTextBox1");
