@@ -10,46 +10,50 @@ namespace BrataNia
 		static char delimiter = ',';
 		public static void WriteCSV(String filePathName, List<string[]> rows, bool append)
 		{
-			StreamWriter sw = new StreamWriter(filePathName, append, Encoding.Default);
-			foreach(String[] SplitRow in rows )
+			using (StreamWriter sw = new StreamWriter(filePathName, append, Encoding.Default))
 			{
-				StringBuilder sb = new StringBuilder();
-				for (int i = 0; i < SplitRow.Length; i++)
+				foreach(String[] SplitRow in rows )
 				{
-					string s = SplitRow[i];
-					if (s == null) s = "";
-					s = s.Replace("\"", "").Trim();
-					if (s.IndexOf(",") > -1)
+					StringBuilder sb = new StringBuilder();
+					for (int i = 0; i < SplitRow.Length; i++)
 					{
-						s = "\"" + s + "\"";
+						string s = SplitRow[i];
+						if (s == null) s = "";
+						s = s.Replace("\"", "").Trim();
+						if (s.IndexOf(",") > -1)
+						{
+							s = "\"" + s + "\"";
+						}
+						sb.Append(s);
+						if (i != SplitRow.Length - 1)
+							sb.Append(delimiter);
 					}
-					sb.Append(s);
-					if (i != SplitRow.Length - 1)
-						sb.Append(delimiter);
+					sw.WriteLine(sb.ToString());
 				}
-				sw.WriteLine(sb.ToString());
+				sw.Flush();
+				sw.Close();
 			}
-			sw.Flush();
-			sw.Close();
 		}
 		public static List<string[]> ReadCSV(String filePathName)
 		{
-			StreamReader sr = new StreamReader(filePathName, Encoding.Default);
-			String strRow = sr.ReadLine();
-			List<string[]> rows = new List<string[]>();
-			while (strRow != null)
+			using (StreamReader sr = new StreamReader(filePathName, Encoding.Default))
 			{
-				List<string> strRowSp = getStrCellVal(strRow);
-				string[] SplitRow = new string[strRowSp.Count];
-				for (int i = 0; i < strRowSp.Count; i++)
+				String strRow = sr.ReadLine();
+				List<string[]> rows = new List<string[]>();
+				while (strRow != null)
 				{
-					SplitRow[i] = strRowSp[i];
+					List<string> strRowSp = getStrCellVal(strRow);
+					string[] SplitRow = new string[strRowSp.Count];
+					for (int i = 0; i < strRowSp.Count; i++)
+					{
+						SplitRow[i] = strRowSp[i];
+					}
+					rows.Add(SplitRow);
+					strRow = sr.ReadLine();
 				}
-				rows.Add(SplitRow);
-				strRow = sr.ReadLine();
+				sr.Close();
+				return rows;
 			}
-			sr.Close();
-			return rows;
 		}
 		private static List<string> getStrCellVal(string rowStr)
 		{
@@ -63,13 +67,14 @@ namespace BrataNia
 					int breakPt = rowStr.IndexOf("\",");
 					int breakPt2 = rowStr.IndexOf("\" ,");
 					int breakPt3 = rowStr.IndexOf("\"");
-					if (breakPt < 0) breakPt = breakPt2;
+					int skip = 2;
+					if (breakPt2 > -1 && (breakPt < 0 || breakPt2 < breakPt)) { breakPt = breakPt2; skip = 3; }	//引号后有空格再逗号时，连空格和逗号一起跳过
 					if (breakPt < 0) breakPt = breakPt3;
 					if (breakPt > -1)
 					{
 						strCell = rowStr.Substring(0, breakPt);
-						if (breakPt + 2 < rowStr.Length)
-							rowStr = rowStr.Substring(breakPt + 2).Trim();
+						if (breakPt + skip < rowStr.Length)
+							rowStr = rowStr.Substring(breakPt + skip).Trim();
 						else rowStr = rowStr.EndsWith(",") ? " " : "";	//行尾的逗号后还有一个空单元格
 					}
 					else

@@ -80,8 +80,11 @@ namespace BrataNia.Tests
                 Assert.StartsWith("TK0采样数据,TK0滤波数据,TK0基准数据,TK0差值,,TK1采样数据,", lines[0]);
                 Assert.Equal(string.Join(",,", Enumerable.Range(0, N).Select(ch => $"{1000 + ch},{3000 + 10 * ch},{2000 + ch},{1000 + 9 * ch}")) + ",", lines[1]);
                 Assert.All(CsvFiles.ReadCSV(csv), r => Assert.Equal(5 * N, r.Length));     //the empty cell at a row's end is read back
-                CsvFiles.WriteCSV(csv, new System.Collections.Generic.List<string[]> { new[] { "a,b", "" } }, false);
+                Assert.Throws<NullReferenceException>(() => CsvFiles.WriteCSV(csv, new System.Collections.Generic.List<string[]> { new[] { "a" }, null }, false));
+                CsvFiles.WriteCSV(csv, new System.Collections.Generic.List<string[]> { new[] { "a,b", "" } }, false);     //a failed write leaves the file free
                 Assert.Equal(new[] { "a,b", " " }, CsvFiles.ReadCSV(csv)[0]);
+                File.WriteAllText(csv, "\"a,b\" ,c\n\"x\" ,\"y\",z\n");     //a space between a quoted cell and its comma
+                Assert.Equal(new[] { new[] { "a,b", "c" }, new[] { "x", "y", "z" } }, CsvFiles.ReadCSV(csv));
 
                 Click(form, "btnStart_Click");      //停止采样
                 Assert.Equal("", log.Text);
